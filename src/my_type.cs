@@ -11,8 +11,7 @@ internal class MyType {
     dotnetgraph.Set_Window_Title ("RAPTORGraph\0");
     dotnetgraph.Set_Window_Title (numbers_pkg.string_of (numbers_pkg.make_string_value (" Interfaz gráfica ")));
     a = numbers_pkg.make_string_value ("")._deep_clone ();
-    var prompt_msg = numbers_pkg.string_of (numbers_pkg.make_string_value (" ¿Cuál es tu nombre? "));
-    a = ada_runtime_pkg.prompt_dialog (prompt_msg, false)._deep_clone ();
+    a = ada_runtime_pkg.prompt_dialog (numbers_pkg.string_of (numbers_pkg.make_string_value (" ¿Cuál es tu nombre? ")), false)._deep_clone ();
     dotnetgraph.Display_Text (numbers_pkg.integer_of (numbers_pkg.make_value__2 (90d)), numbers_pkg.integer_of (numbers_pkg.make_value__2 (20d)), numbers_pkg.string_of (numbers_pkg.Oadd (a, numbers_pkg.make_string_value (" Haz clic izquierdo "))), (dotnetgraphlibrary.Color_Type)numbers_pkg.integer_of (numbers_pkg.make_value__2 (0d)));
     dotnetgraph.Wait_For_Mouse_Button ((dotnetgraphlibrary.Mouse_Button)numbers_pkg.integer_of (numbers_pkg.make_value__2 (0d)));
     dotnetgraph.Clear_Window ((dotnetgraphlibrary.Color_Type)numbers_pkg.integer_of (numbers_pkg.make_value__2 (15d)));
